@@ -182,13 +182,13 @@ namespace ErrorHandler
                 }
             }
 
-            // The scan continues past an "UNKWN" entry so that a real match later in the table
-            // still wins. Only when no key matches does the "UNKWN" text, or failing that "Unknown
-            // Error", come back.
+            // The scan continues past an "UNKNOWN" entry so that a real match later in the table
+            // still wins. Only when no key matches does the "UNKNOWN" text, or failing that
+            // "Unknown Error", come back.
             ResourceReader resourceReader = new ResourceReader(locStream);
 
             string errorString = "Unknown Error";
-            string unknownString = "UNKWN";
+            string unknownString = "UNKNOWN";
 
             IDictionaryEnumerator enumerator = resourceReader.GetEnumerator();
             while (enumerator.MoveNext())
@@ -199,7 +199,7 @@ namespace ErrorHandler
                     return entry.Value.ToString();
                 }
 
-                // If the table holds more than one "UNKWN" entry, the last one seen is kept.
+                // If the table holds more than one "UNKNOWN" entry, the last one seen is kept.
                 if (unknownString == entry.Key.ToString())
                 {
                     errorString = entry.Value.ToString();
