@@ -84,9 +84,10 @@ namespace ErrorHandler
 			dts = dts.Replace( '/', '-' );
 			dts = dts.Replace( ':', '-' );
 
-			// Takes the system directory's drive letter, so "C:\Windows\system32" gives "C" and
-			// the log lands at that drive's root.
-			string Filename = Environment.SystemDirectory[0] + ":\\lanoire" + dts + ".log";
+			// The log lands at the root of the system directory's drive, so "C:\Windows\system32"
+			// gives "C:\". Where the system directory is empty (Mono), it lands at the root of the
+			// current directory's file system instead, "/" on Linux.
+			string Filename = Path.GetPathRoot( Environment.SystemDirectory.Length > 0 ? Environment.SystemDirectory : Directory.GetCurrentDirectory() ) + "lanoire" + dts + ".log";
 
 			StreamWriter file = new StreamWriter( Filename );
 
