@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -10,7 +11,7 @@ namespace ErrorHandler.Tests
     /// <summary>
     /// Fires the fatal-error window as the host does, through the IntPtr members, on a thread of its
     /// own (FireFatalError blocks), and waits until the window is shown so that it can be read and
-    /// clicked. Disposing presses Close if the window is still open.
+    /// clicked. Disposing presses Close if the window is still open and removes the log it saved.
     /// </summary>
     internal sealed class FiredWindow : IDisposable
     {
@@ -50,6 +51,10 @@ namespace ErrorHandler.Tests
             {
                 Click("closeButton");
                 Handler.formThread.Join(Timeout);
+            }
+            if (Form != null && Form.LogFilename.Length > 0)
+            {
+                File.Delete(Form.LogFilename);
             }
         }
     }

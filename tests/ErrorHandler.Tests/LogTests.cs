@@ -29,24 +29,17 @@ namespace ErrorHandler.Tests
                 Form messageBox = null;
                 Assert.True(SpinWait.SpinUntil(() => (messageBox = window.Read(() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form != window.Form))) != null, 30000), "no message box");
                 string logFilename = window.Form.LogFilename;
-                try
-                {
-                    string shown = (string)messageBox.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                        .Where(field => field.FieldType == typeof(string)).Select(field => field.GetValue(messageBox)).FirstOrDefault(value => (string)value == logFilename);
-                    Assert.Equal(logFilename, shown);
-                    messageBox.Invoke(new MethodInvoker(messageBox.Close));
+                string shown = (string)messageBox.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                    .Where(field => field.FieldType == typeof(string)).Select(field => field.GetValue(messageBox)).FirstOrDefault(value => (string)value == logFilename);
+                Assert.Equal(logFilename, shown);
+                messageBox.Invoke(new MethodInvoker(messageBox.Close));
 
-                    Assert.Equal(
-                        "Error: AD91: Application requested Runtime to terminate it in an unusual way. (info: some info)" +
-                        "\r\n\r\nSystem Information:\r\nOS: test system\r\nProcessors: 2\r\n" +
-                        "\r\n\r\nCallstack Information:\r\nat Host.Main()" +
-                        "\r\n\r\nSettings File:\r\nThe settings file was not found.",
-                        File.ReadAllText(logFilename));
-                }
-                finally
-                {
-                    File.Delete(logFilename);
-                }
+                Assert.Equal(
+                    "Error: AD91: Application requested Runtime to terminate it in an unusual way. (info: some info)" +
+                    "\r\n\r\nSystem Information:\r\nOS: test system\r\nProcessors: 2\r\n" +
+                    "\r\n\r\nCallstack Information:\r\nat Host.Main()" +
+                    "\r\n\r\nSettings File:\r\nThe settings file was not found.",
+                    File.ReadAllText(logFilename));
             }
         }
 
@@ -58,21 +51,14 @@ namespace ErrorHandler.Tests
             {
                 window.Click("reportErrorButton");
                 string logFilename = window.WaitForResult();
-                try
-                {
-                    Assert.True(File.Exists(logFilename));
-                    Assert.Equal(logFilename, window.Form.LogFilename);
-                    Assert.False(window.Read(() => window.Find("reportErrorButton").Enabled));
-                    Assert.True(handler.formThread.IsAlive);
+                Assert.True(File.Exists(logFilename));
+                Assert.Equal(logFilename, window.Form.LogFilename);
+                Assert.False(window.Read(() => window.Find("reportErrorButton").Enabled));
+                Assert.True(handler.formThread.IsAlive);
 
-                    window.Click("closeButton");
-                    Native.Call(((IErrorHandler)handler).WaitForFormToClose, "");
-                    Assert.False(handler.formThread.IsAlive);
-                }
-                finally
-                {
-                    File.Delete(logFilename);
-                }
+                window.Click("closeButton");
+                Native.Call(((IErrorHandler)handler).WaitForFormToClose, "");
+                Assert.False(handler.formThread.IsAlive);
             }
         }
 

@@ -15,14 +15,5 @@ namespace ErrorHandler.Tests
             Assert.Equal("noSuchControl", StringLocaliser.LocaliseString("noSuchControl", true));
             Assert.Equal("xx", StringLocaliser.LocaliseString("noSuchControl", false));
         }
-
-        [Fact]
-        public void LanguageWithoutTableUsesEnglishTable()
-        {
-            new ErrorHandlerClass().SetLanguage("Russian");
-
-            Assert.Equal("RUS", StringLocaliser.language);
-            Assert.Equal("Report Error", StringLocaliser.LocaliseString("reportErrorButton", false));
-        }
     }
 }

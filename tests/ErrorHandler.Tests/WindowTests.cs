@@ -12,37 +12,23 @@ namespace ErrorHandler.Tests
             return handler;
         }
 
-        [Fact]
-        public void WindowShowsLabelsOfChosenLanguage()
+        [Theory]
+        [InlineData("Italian", "Errore irreversibile", "Indietro", "&Termina", "Il tuo programma ha prodotto", "Configurazioni del programma", "Questo report non è assicurato", "Fa un forte rumore", "&Salva l'informazione a un file..", "Informazioni di sistema")]
+        [InlineData("Russian", "Fatal Error", "Call Stack", "Close", "Error", "Game Settings", "This report is not guaranteed", "Report Error", "Save To File", "System Information")]
+        public void WindowShowsLabelsOfChosenLanguageOrEnglishWithoutTable(string language, string title, string callstack, string close, string errorStart,
+            string gameSettings, string messageStart, string reportError, string saveToFile, string sysInfo)
         {
-            using (FiredWindow window = new FiredWindow(HandlerIn("Italian"), "AD91", ""))
+            using (FiredWindow window = new FiredWindow(HandlerIn(language), "AD91", ""))
             {
-                Assert.Equal("Errore irreversibile", window.Read(() => window.Form.Text));
-                Assert.Equal("Indietro", window.Text("callstackGroupBox"));
-                Assert.Equal("&Termina", window.Text("closeButton"));
-                Assert.StartsWith("Il tuo programma ha prodotto un errore immediato", window.Text("errorGroupBox"));
-                Assert.Equal("Configurazioni del programma", window.Text("gameSettingsGroupBox"));
-                Assert.StartsWith("Questo report non è assicurato", window.Text("messageTextBox"));
-                Assert.Equal("Fa un forte rumore", window.Text("reportErrorButton"));
-                Assert.Equal("&Salva l'informazione a un file..", window.Text("saveToFileButton"));
-                Assert.Equal("Informazioni di sistema", window.Text("sysInfoGroupBox"));
-            }
-        }
-
-        [Fact]
-        public void LanguageWithoutTableShowsEnglishLabels()
-        {
-            using (FiredWindow window = new FiredWindow(HandlerIn("Russian"), "AD91", ""))
-            {
-                Assert.Equal("Fatal Error", window.Read(() => window.Form.Text));
-                Assert.Equal("Call Stack", window.Text("callstackGroupBox"));
-                Assert.Equal("Close", window.Text("closeButton"));
-                Assert.Equal("Error", window.Text("errorGroupBox"));
-                Assert.Equal("Game Settings", window.Text("gameSettingsGroupBox"));
-                Assert.StartsWith("This report is not guaranteed", window.Text("messageTextBox"));
-                Assert.Equal("Report Error", window.Text("reportErrorButton"));
-                Assert.Equal("Save To File", window.Text("saveToFileButton"));
-                Assert.Equal("System Information", window.Text("sysInfoGroupBox"));
+                Assert.Equal(title, window.Read(() => window.Form.Text));
+                Assert.Equal(callstack, window.Text("callstackGroupBox"));
+                Assert.Equal(close, window.Text("closeButton"));
+                Assert.StartsWith(errorStart, window.Text("errorGroupBox"));
+                Assert.Equal(gameSettings, window.Text("gameSettingsGroupBox"));
+                Assert.StartsWith(messageStart, window.Text("messageTextBox"));
+                Assert.Equal(reportError, window.Text("reportErrorButton"));
+                Assert.Equal(saveToFile, window.Text("saveToFileButton"));
+                Assert.Equal(sysInfo, window.Text("sysInfoGroupBox"));
             }
         }
 
