@@ -15,7 +15,7 @@ namespace ErrorHandler.Tests
     /// </summary>
     internal sealed class FiredWindow : IDisposable
     {
-        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
+        public static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
 
         public readonly ErrorHandlerClass Handler;
         public readonly Task<string> Result;

@@ -27,7 +27,7 @@ namespace ErrorHandler.Tests
             {
                 window.Click("saveToFileButton");
                 Form messageBox = null;
-                Assert.True(SpinWait.SpinUntil(() => (messageBox = window.Read(() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form != window.Form))) != null, 30000), "no message box");
+                Assert.True(SpinWait.SpinUntil(() => (messageBox = window.Read(() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form != window.Form))) != null, FiredWindow.Timeout), "no message box");
                 string logFilename = window.Form.LogFilename;
                 string shown = (string)messageBox.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                     .Where(field => field.FieldType == typeof(string)).Select(field => field.GetValue(messageBox)).FirstOrDefault(value => (string)value == logFilename);
