@@ -84,26 +84,24 @@ namespace ErrorHandler
 			dts = dts.Replace( '/', '-' );
 			dts = dts.Replace( ':', '-' );
 
-			// The log lands at the root of the system directory's drive, so "C:\Windows\system32"
-			// gives "C:\". Where the system directory is empty (Mono), it lands at the root of the
-			// current directory's file system instead, "/" on Linux.
-			string Filename = Path.GetPathRoot( Environment.SystemDirectory.Length > 0 ? Environment.SystemDirectory : Directory.GetCurrentDirectory() ) + "lanoire" + dts + ".log";
+			// The log lands in the user's temporary folder, which a user without administrator
+			// rights can write to, unlike the root of the drive.
+			string Filename = Path.Combine( Path.GetTempPath(), "lanoire" + dts + ".log" );
 
-			StreamWriter file = new StreamWriter( Filename );
+			using ( StreamWriter file = new StreamWriter( Filename ) )
+			{
+				file.Write( "Error: " );
+				file.Write( errorTextBox.Text );
 
-			file.Write( "Error: " );
-			file.Write( errorTextBox.Text );
+				file.Write( "\r\n\r\nSystem Information:\r\n" );
+				file.Write( sysInfoTextBox.Text );
 
-			file.Write( "\r\n\r\nSystem Information:\r\n" );
-			file.Write( sysInfoTextBox.Text );
+				file.Write( "\r\n\r\nCallstack Information:\r\n" );
+				file.Write( callstackTextbox.Text );
 
-			file.Write( "\r\n\r\nCallstack Information:\r\n" );
-			file.Write( callstackTextbox.Text );
-
-			file.Write( "\r\n\r\nSettings File:\r\n" );
-			file.Write( settingsTextbox.Text );
-
-			file.Close();
+				file.Write( "\r\n\r\nSettings File:\r\n" );
+				file.Write( settingsTextbox.Text );
+			}
 
 			LogFilename = Filename;
 

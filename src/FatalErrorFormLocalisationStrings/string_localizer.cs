@@ -185,28 +185,29 @@ namespace ErrorHandler
             // The scan continues past an "UNKNOWN" entry so that a real match later in the table
             // still wins. Only when no key matches does the "UNKNOWN" text, or failing that
             // "Unknown Error", come back.
-            ResourceReader resourceReader = new ResourceReader(locStream);
-
-            string errorString = "Unknown Error";
-            string unknownString = "UNKNOWN";
-
-            IDictionaryEnumerator enumerator = resourceReader.GetEnumerator();
-            while (enumerator.MoveNext())
+            using (ResourceReader resourceReader = new ResourceReader(locStream))
             {
-                DictionaryEntry entry = enumerator.Entry;
-                if (_errCode == entry.Key.ToString())
+                string errorString = "Unknown Error";
+                string unknownString = "UNKNOWN";
+
+                IDictionaryEnumerator enumerator = resourceReader.GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    return entry.Value.ToString();
+                    DictionaryEntry entry = enumerator.Entry;
+                    if (_errCode == entry.Key.ToString())
+                    {
+                        return entry.Value.ToString();
+                    }
+
+                    // If the table holds more than one "UNKNOWN" entry, the last one seen is kept.
+                    if (unknownString == entry.Key.ToString())
+                    {
+                        errorString = entry.Value.ToString();
+                    }
                 }
 
-                // If the table holds more than one "UNKNOWN" entry, the last one seen is kept.
-                if (unknownString == entry.Key.ToString())
-                {
-                    errorString = entry.Value.ToString();
-                }
+                return errorString;
             }
-
-            return errorString;
         }
 
         /// <summary>

@@ -43,15 +43,17 @@ namespace LANLauncher
             }
             // Each call opens a new stream and scans it in order until the first matching key, so
             // lookup cost grows with the size of the table.
-            ResourceReader resourceReader = new ResourceReader(manifestResourceStream);
-            IEnumerator enumerator = resourceReader.GetEnumerator();
-            while (enumerator.MoveNext())
+            using (ResourceReader resourceReader = new ResourceReader(manifestResourceStream))
             {
-                DictionaryEntry dictionaryEntry = (DictionaryEntry)enumerator.Current;
-                bool flag3 = _str == dictionaryEntry.Key.ToString();
-                if (flag3)
+                IEnumerator enumerator = resourceReader.GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    return dictionaryEntry.Value.ToString();
+                    DictionaryEntry dictionaryEntry = (DictionaryEntry)enumerator.Current;
+                    bool flag3 = _str == dictionaryEntry.Key.ToString();
+                    if (flag3)
+                    {
+                        return dictionaryEntry.Value.ToString();
+                    }
                 }
             }
             return (_allowUnlocalised) ? _str : "xx";

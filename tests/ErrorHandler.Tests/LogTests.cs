@@ -29,6 +29,8 @@ namespace ErrorHandler.Tests
                 Form messageBox = null;
                 Assert.True(SpinWait.SpinUntil(() => (messageBox = window.Read(() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form != window.Form))) != null, FiredWindow.Timeout), "no message box");
                 string logFilename = window.Form.LogFilename;
+                // A user without administrator rights can write here, unlike the root of the drive.
+                Assert.Equal(Path.GetTempPath(), Path.GetDirectoryName(logFilename) + Path.DirectorySeparatorChar);
                 string shown = (string)messageBox.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                     .Where(field => field.FieldType == typeof(string)).Select(field => field.GetValue(messageBox)).FirstOrDefault(value => (string)value == logFilename);
                 Assert.Equal(logFilename, shown);
