@@ -29,6 +29,12 @@ namespace ErrorHandler
 
 		void FatalErrorForm_FormClosing( object sender, FormClosingEventArgs e )
 		{
+			// Every way of closing the window, the Close button or the title bar's X, releases the
+			// waiting caller, unless Report Error has released it already.
+			if ( !SendWindowsErrorReport )
+			{
+				sem.Release();
+			}
 		}
 
 		private void LocaliseControl( Control _control )
@@ -71,7 +77,6 @@ namespace ErrorHandler
 
 		private void closeButton_Click( object sender, EventArgs e )
 		{
-			sem.Release();
 			Close();
 		}
 

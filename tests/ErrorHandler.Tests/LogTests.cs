@@ -77,5 +77,19 @@ namespace ErrorHandler.Tests
                 Assert.Equal("", window.Form.LogFilename);
             }
         }
+
+        [Fact]
+        public void ClosingWindowWithoutCloseButtonReleasesCaller()
+        {
+            ErrorHandlerClass handler = HandlerWithDetails();
+            using (FiredWindow window = new FiredWindow(handler, "AD91", ""))
+            {
+                // As the title bar's X does.
+                window.Form.BeginInvoke(new MethodInvoker(window.Form.Close));
+
+                Assert.Equal("", window.WaitForResult());
+                Assert.False(handler.formThread.IsAlive);
+            }
+        }
     }
 }
